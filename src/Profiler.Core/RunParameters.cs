@@ -1,0 +1,6 @@
+namespace Brirelio.Profiler.Core
+{
+	public class RunParameters
+	{
+	}
+}
