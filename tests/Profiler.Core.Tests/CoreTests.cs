@@ -36,6 +36,8 @@ namespace Brirelio.Profiler.Core
 			Assert.Equal("", Util.Join(new string[0], ", "));
 			Assert.Equal(new int[] { 3 }, Util.Skip(a, 2));
 			Assert.Equal(new int[] { 1, 2 }, Util.Take(a, 2));
+			Assert.Equal(new string[] { "1", "2", "3" }, Util.Convert<int, string>(a, delegate(int i) { return i.ToString(); }));
+			Assert.Equal(1, Util.First(a));
 			Assert.Throws<IndexOutOfRangeException>(delegate { Util.First(new int[0]); });
 			Assert.Equal(new int[] { 2, 3 }, Util.Rest(a));
 		}
